@@ -1,7 +1,5 @@
 using System;
-using NetOpenX.Rest.Client;
 using Newtonsoft.Json;
-using NetOpenX.Rest.Client.Model.NetOpenX;
 
 namespace NetOpenX.Rest.Client.Model.NetOpenX
 {
