@@ -434,16 +434,12 @@ namespace NetOpenX.Rest.Client.Model.NetOpenX
 		[JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
 		public string YapKod { get; set; }
 
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-    public string ALISTALTEKKILIT { get; set; }
-
-		/// <summary>
-		/// The attribute still applies to the property across the blank line that follows it.
-		/// </summary>
 		[JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-		
+		public string ALISTALTEKKILIT { get; set; }
+
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
 		public string SATISTALTEKKILIT { get; set; }
 
-    }
+	}
 
 }
